@@ -13,7 +13,7 @@ public class guns : MonoBehaviour {
 	void Awake () {
 		
 		// Built once, so later changes to this_weapon_no don't change the prefs key.
-		weapon_string = ((int)this_weapon_no).ToString();		
+		weapon_string = this_weapon_no.ToString();		
 		set_player_prefs();
 	}
 	void Start () {
